@@ -180,9 +180,9 @@ namespace EquipServer
             bool oldbit = false;
             bool newbit = false;
             // Bit 7 is the level and the low 7 bits are part of the width. The start value is
-            // taken from flash[bytestart].
-            int wavelen = flash[bytestart]& 0x7F;
-            oldbit = (flash[bytestart] & 0x80) != 0;
+            // taken from the first byte, info[0].
+            int wavelen = info[0]& 0x7F;
+            oldbit = (info[0] & 0x80) != 0;
             int randlen = ReadLen(bytestart);
             for (int i = 1; i < randlen; i++)
             {
