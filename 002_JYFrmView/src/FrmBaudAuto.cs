@@ -32,10 +32,10 @@ namespace JYFrmView
             Array.Sort(myport);
             cbxPortNum.Items.Clear();
             cbxPortNum.Items.AddRange(myport);
-            JYUtil.Sys.CSysConfig.Config_Serial_Read();
+            JYUtil.Config.SysConfig.connfig = JYUtil.Helpers.CfgHelper.Get("ConnConfig", JYUtil.Config.SysConfig.connfig);
             // If the configured port is not in the list, nothing is selected and the start button
             // does nothing until a port is picked.
-            cbxPortNum.SelectedItem=JYUtil.Sys.CConnConfig.CComm;
+            cbxPortNum.SelectedItem=JYUtil.Config.SysConfig.connfig.com;
         }
 
         private void btnAuto_Click(object sender, EventArgs e)

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using JYCoreService;
+using Util = JYCoreService.Util;
 using DevComponents.DotNetBar.SuperGrid;
 using JYModel.ASR;
 

@@ -7,7 +7,6 @@ using System.IO;
 using System.IO.Ports;
 using System.Windows.Forms;
 
-using JYService.JYCoreService;
 using JYUtil;
 using JYUtil.Config;
 

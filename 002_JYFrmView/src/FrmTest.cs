@@ -1,5 +1,6 @@
 namespace JYFrmView
 {
+    using EquipDriver;
     using EquipServer;
     using JYModbus;
     using JYUtil.Security;

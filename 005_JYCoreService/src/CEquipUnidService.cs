@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using JYUtil;
+using Config = JYUtil.Config;
 using JYUtil.Helpers;
 using Newtonsoft.Json;
 

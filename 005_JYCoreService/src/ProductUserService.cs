@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using JYUtil;
+using Config = JYUtil.Config;
 using JYUtil.Helpers;
 using Newtonsoft.Json;
 
