@@ -170,7 +170,7 @@ namespace DevComponents.DotNetBar
             {
                 bool sel = i == selectedIndex;
                 Font f = sel ? SelectedTabFont : TabFont;
-                int w = TextRenderer.MeasureText(g, Tabs[i].Text, f).Width + 16;
+                int w = TextRenderer.MeasureText(g, Tabs[i].Text, f).Width + 12;
                 var rc = new Rectangle(x, 3, w, h - 3);
                 tabRects.Add(rc);
                 using (var b = new SolidBrush(sel ? BackColor : Color.FromArgb(225, 230, 238)))
