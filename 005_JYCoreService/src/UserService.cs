@@ -1,6 +1,13 @@
 using JYModel;
 using JYUtil;
 using Newtonsoft.Json;
+using JYModel.ASR;
+using JYUtil.Config;
+using JYUtil.Helpers;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Net;
 
 namespace JYCoreService
 {
@@ -53,5 +60,172 @@ namespace JYCoreService
         /// 用户密码
         /// </summary>
         public string password { get; set; } = "";
+    }
+
+    public static class UserService
+    {
+        public static string AccessToken = "";
+
+        public static string username = "ZENNEMEX";
+
+        public static string userid = "ZENNEMEX";
+
+        //20241224 易用户桌面端设备连接码
+        public static long user_id = 0;
+
+        public static DateTime NextTime = DateTime.Now.AddMinutes(5);
+
+        #region 用户信息
+
+        private static string _name = "";
+
+        private static string _password = "";
+
+        public static dynamic HttpGetAsync(string url)
+        {
+            var headers = new Dictionary<string, string>();
+            headers.Add("Authorization", "Bearer " + AccessToken);
+            try
+            {
+                var re = CHttpHelper.HttpGetAsync(url, headers);
+                var obj = JsonConvert.DeserializeObject(re);
+                return obj;
+            }
+            catch (Exception ex)
+            {
+
+            }
+            return null;
+        }
+
+        public static object HttpDownload(string url, string localFilePath)
+        {
+            try
+            {
+                using (var webClient = new WebClient())
+                {
+                    webClient.Headers.Add("Authorization", "Bearer " + AccessToken);
+                    webClient.DownloadFile(url, localFilePath);
+                }
+            }
+            catch (Exception ex)
+            {
+
+            }
+            return null;
+        }
+
+        public static object HttpPostJsonInfoAsync(string url, string bodyinfo = null)
+        {
+            var headers = new Dictionary<string, string>();
+            headers.Add("Authorization", "Bearer " + AccessToken);
+            try
+            {
+                var re = CHttpHelper.HttpPostJsonInfoAsync(url, headers, bodyinfo).Result;
+                var obj = JsonConvert.DeserializeObject(re);
+                return obj;
+            }
+            catch (Exception ex)
+            {
+
+            }
+            return null;
+        }
+
+        public static object HttpPostFileInfoAsync(string _url, string fpath, string fname = "")
+        {
+            string year = DateTime.Now.Year.ToString();
+            string month = DateTime.Now.Month.ToString().PadLeft(2, '0');
+            string app = "jyasr/asrfile";
+            string fdir = year + month;
+            int maxnum = 100;
+            string url = $"{SysConfig.url_ossapi}{_url}?app={app}&fdir={fdir}&maxnum={maxnum}";
+            var headers = new Dictionary<string, string>();
+            headers.Add("Authorization", "Bearer " + AccessToken);
+            headers.Add("accept", "*/*");
+            try
+            {
+                var re = CHttpHelper.HttpPostFileInfoAsync(url, headers, fpath, fname).Result;
+                var obj = JsonConvert.DeserializeObject(re);
+                return obj;
+            }
+            catch (Exception ex)
+            {
+
+            }
+            return null;
+        }
+
+        public static object HttpFileStreamAsync(string url, string bodyinfo = null)
+        {
+            var headers = new Dictionary<string, string>();
+            headers.Add("Authorization", "Bearer " + AccessToken);
+            try
+            {
+                var re = CHttpHelper.HttpFileStreamAsync(url, headers, bodyinfo).Result;
+                return re;
+            }
+            catch (Exception ex)
+            {
+
+            }
+            return null;
+        }
+
+        public static string GetAccessToken(string UserName = "", string PassWord = "")
+        {
+            if (UserName == "")
+                UserName = _name;
+
+            if (PassWord == "")
+                PassWord = _password;
+
+            _name = UserName;
+            _password = PassWord;
+            string result = "";
+            string url = SysConfig.url_oauthapi + "/user/login-old";
+
+            var body = new { grant_type = "PC", username = UserName, password = PassWord };
+            try
+            {
+                result = CHttpHelper.HttpPostJsonInfoAsync(url, null, JsonConvert.SerializeObject(body)).Result;
+                dynamic re = JsonConvert.DeserializeObject(result);
+                AccessToken = re.data.accesstoken;
+                username = UserName;
+                return AccessToken == null ? "" : AccessToken;
+            }
+            catch (Exception ex)
+            {
+                result = ex.Message;
+            }
+            return "";
+        }
+
+        public static string GetUserInfo()
+        {
+            var headers = new Dictionary<string, string>();
+            headers.Add("Authorization", "Bearer " + AccessToken);
+            string result = "";
+            string url = SysConfig.url_cloudapi + "/user/user-info";
+            try
+            {
+                result = CHttpHelper.HttpGetAsync(url, headers);
+                dynamic objdata = JsonConvert.DeserializeObject(result);
+
+                userid = objdata.data.usrid;
+                user_id = Convert.ToInt64(objdata.data.id);
+
+                //20250120 设置加密密钥
+                Util.ASRPrjManager.encryptionKey = userid;
+                return userid == null ? "" : userid;
+            }
+            catch (Exception ex)
+            {
+                result = ex.Message;
+            }
+            return "";
+        }
+
+        #endregion 用户信息
     }
 }
