@@ -116,7 +116,7 @@ namespace JYFrmView
                 txtBoxReport.Text = "请复位设备";
                 // 写入
 
-                string exePath = ".\\mingw\\program-tool.exe";
+                string exePath = "./mingw/program-tool.exe";
                 // Example: "COM3 921600 ./asr/12/345.bin". The tool gets the port, a fixed 921600
                 // baud and the file.
                 string arguments = cbxSerialEquip.SelectedItem?.ToString() + " 921600 " + downfile;
