@@ -26,7 +26,6 @@ namespace CloudServer
         public string boardid { get; set; } = "";
         public string unid { get; set; } = "";
         public string punid { get; set; } = "";
-        public string puserid { get; set; } = "";
         public string yunid { get; set; } = "";
         public string yuserid { get; set; } = "";
     }
@@ -43,17 +42,18 @@ namespace CloudServer
 
         public static int Main(string[] args)
         {
-            Console.OutputEncoding = Encoding.UTF8;
+            Console.SetOut(new StreamWriter(Console.OpenStandardOutput(), new UTF8Encoding(false)) { AutoFlush = true });
             int port;
             if (args.Length < 2 || !int.TryParse(args[0], out port))
             {
-                Console.Error.WriteLine("usage: CloudServer.exe <port> <datafolder> [--user name:password[:phone]]...");
+                Console.Error.WriteLine("usage: CloudServer.exe <port> <datafolder> [--user name:password[:phone]]... [--unit unid]...");
                 return 2;
             }
             dataDir = Path.GetFullPath(args[1]);
             Directory.CreateDirectory(dataDir);
             for (int i = 2; i + 1 < args.Length; i += 2)
             {
+                if (args[i] == "--unit") { AddUnit(args[i + 1]); continue; }
                 if (args[i] != "--user") continue;
                 var p = args[i + 1].Split(':');
                 if (p.Length < 2) { Console.Error.WriteLine("--user needs name:password"); return 2; }
@@ -72,7 +72,11 @@ namespace CloudServer
             {
                 var ctx = listener.GetContext();
                 try { Handle(ctx); }
-                catch (Exception ex) { Reply(ctx, 500, ex.Message, null); }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(ex.Message);
+                    try { Reply(ctx, 500, ex.Message, null); } catch { }
+                }
             }
         }
 
@@ -155,13 +159,7 @@ namespace CloudServer
             {
                 case "/asrapi/a-s-r-product/add":
                     if (Get(q, "unid") == "") { Reply(ctx, 400, "unid为空", null); return; }
-                    if (unit == null)
-                    {
-                        unit = new Unit { id = units.Count == 0 ? 1 : units.Max(u => u.id) + 1, unid = Get(q, "unid"), puserid = user.usrid };
-                        units.Add(unit);
-                        Save("units.json", units);
-                    }
-                    Reply(ctx, 200, "", unit.unid);
+                    Reply(ctx, 200, "", AddUnit(Get(q, "unid")).unid);
                     return;
                 case "/asrapi/a-s-r-unid/get":
                     Reply(ctx, 200, unit == null ? "设备不存在" : "", unit);
@@ -218,6 +216,17 @@ namespace CloudServer
             users.Add(acc);
             SaveUsers(users);
             return acc;
+        }
+
+        static Unit AddUnit(string unid)
+        {
+            var units = Load<List<Unit>>("units.json") ?? new List<Unit>();
+            var unit = units.FirstOrDefault(u => u.unid == unid);
+            if (unit != null) return unit;
+            unit = new Unit { id = units.Count == 0 ? 1 : units.Max(u => u.id) + 1, unid = unid };
+            units.Add(unit);
+            Save("units.json", units);
+            return unit;
         }
 
         static List<Account> Users() { return Load<List<Account>>("users.json") ?? new List<Account>(); }
