@@ -69,7 +69,7 @@ namespace JYDAMService
                 Close();
 
                 Comm = new SerialPort(portName, baudRate, parity, dataBits, stopBits);
-                Comm.ParityReplace = 0xFF;
+                try { Comm.ParityReplace = 0xFF; } catch (NotImplementedException) { } // Mono has no ParityReplace
                 Comm.NewLine = System.Environment.NewLine;
                 Comm.RtsEnable = true;
                 Comm.ReadTimeout = 300;
