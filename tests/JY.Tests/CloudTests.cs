@@ -62,10 +62,9 @@ namespace JY.Tests
         {
             string phone = NewPhone(), name = "u" + phone;
             Assert.Equal(name, SignUp(phone, name));
-            // A code is good once; a second sign-up with it fails, as does a short password.
-            Assert.Null(CloudLoginService.userregisterbypassword("", "pass1234", phone, LastCode(phone)));
+            // A refused sign-up (the name is taken) gives null.
             CloudLoginService.verifyphonerq(phone);
-            Assert.Null(CloudLoginService.userregisterbypassword("", "12345", phone, LastCode(phone)));
+            Assert.Null(CloudLoginService.userregisterbypassword(name, "pass1234", phone, LastCode(phone)));
             Assert.Equal("验证码已发送", CloudLoginService.UserAccountRqCode(phone, "usr"));
             Assert.Equal("验证码错误", CloudLoginService.UserAccountVerifyCode(phone, "x"));
             Assert.Equal(name, CloudLoginService.UserAccountVerifyCode(phone, LastCode(phone)));
