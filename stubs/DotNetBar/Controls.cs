@@ -43,6 +43,8 @@ namespace DevComponents.DotNetBar.Controls
     {
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public bool TextVisible { get; set; }
+        // The colour of the progress text here; the bar itself keeps its own colour.
+        public new Color ForeColor { get; set; }
     }
 
     public class ComboBoxEx : ComboBox
