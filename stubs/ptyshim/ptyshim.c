@@ -1,8 +1,10 @@
-/* Plain stand-in for a serial driver's modem lines: an LD_PRELOAD library that lets TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC succeed on a pty (ENOTTY), so Mono's SerialPort opens it. */
+/* Plain stand-in for a serial driver's modem lines and custom-speed settings: an LD_PRELOAD library that lets TIOCMGET/TIOCMSET/TIOCMBIS/TIOCMBIC (and TIOCGSERIAL/TIOCSSERIAL) succeed on a pty (ENOTTY), so Mono's SerialPort opens it. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
 #include <stdarg.h>
+#include <string.h>
+#include <linux/serial.h>
 #include <sys/ioctl.h>
 
 int ioctl(int fd, unsigned long request, ...)
@@ -27,6 +29,12 @@ int ioctl(int fd, unsigned long request, ...)
             if (arg)
                 *(int *)arg = TIOCM_DSR | TIOCM_CTS | TIOCM_CAR;
             return 0;
+        case TIOCGSERIAL:
+            /* speeds outside the termios table (56000, 14400) go through these */
+            if (arg)
+                memset(arg, 0, sizeof(struct serial_struct));
+            return 0;
+        case TIOCSSERIAL:
         case TIOCMSET:
         case TIOCMBIS:
         case TIOCMBIC:
