@@ -57,8 +57,8 @@ namespace EquipSim
                     Parse(buf);
                     continue;
                 }
-                // An unfinished frame that stays quiet for half a second is dropped.
-                if (buf.Count > 0 && (DateTime.Now - last).TotalMilliseconds > 500)
+                // An unfinished frame that stays quiet for 50 ms is dropped (a frame for another address may look like a long one).
+                if (buf.Count > 0 && (DateTime.Now - last).TotalMilliseconds > 50)
                     buf.Clear();
                 Thread.Sleep(2);
             }
