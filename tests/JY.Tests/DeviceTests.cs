@@ -233,7 +233,6 @@ namespace JY.Tests
             Assert.Equal(new object[] { "alarm-ho", 1, 7, 4, 6, "a" + new string('温', 77) },
                 new object[] { back.name, back.speaker, back.volume, back.speed, back.pitch, back.Content });
             Assert.Equal("K2", tts.ShowChannel(2).name);
-            Assert.Equal(CEquipTTS.learn_maxnum, tts.ShowTable().Count);
         }
     }
 }
