@@ -10,7 +10,7 @@ using JYModel.ASR;
 
 namespace JYFrmView
 {
-    static class Program
+    public static class Program
     {
         /// <summary>
         /// JYFrmView.exe FormName [user password]: logs in when a user is given, loads the build

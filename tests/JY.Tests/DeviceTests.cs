@@ -94,7 +94,7 @@ namespace JY.Tests
         }
 
         [Fact]
-        public void WiFi_WriteThenReadShowsWhatWasWritten()
+        public void WiFi_StartWiresWriteThenRead()
         {
             CEquipServer server = CEquipServer.equipinfo;
             ManualResetEventSlim shown = new ManualResetEventSlim();
@@ -102,13 +102,12 @@ namespace JY.Tests
             CEquipDelegateEvent.ShowParamWiFiInfoThread += handler;
             try
             {
-                using (FrmWiFi frm = new FrmWiFi())
+                using (FrmWiFi frm = (FrmWiFi)Program.CreateForm("FrmWiFi"))
                 {
                     Find<TextBox>(frm, "txtwifi").Text = "lab-net";
-                    server.m_model.wifimodel = frm.UIGetModel();
-                    server.AddNetMsg(CEquipInfoCode.WriteWiFiParam(server.m_model));
+                    Click(frm, "btnWrite_Click");
                     Click(frm, "BtnDefault_Click");
-                    server.AddNetMsg(CEquipInfoCode.ReadWiFiParam());
+                    Click(frm, "btnRead_Click");
                     Assert.True(shown.Wait(5000));
                 }
                 Assert.Equal("lab-net", server.m_model.wifimodel.wifiinfo.wifiname);
