@@ -31,10 +31,5 @@ namespace JYUtil.Methord
         {
             return CMethord.CopyByte(Buffer, 0, DataCount);
         }
-
-        public void Clear()
-        {
-            DataCount = 0;
-        }
     }
 }
