@@ -122,7 +122,7 @@ namespace JYFrmView
             // 
             this.buttonItem1.GlobalItem = false;
             this.buttonItem1.Name = "buttonItem1";
-            this.buttonItem1.Tag = "PT100_1";
+            this.buttonItem1.Tag = "PT100_0.01";
             this.buttonItem1.Text = "PT100 0.01℃";
             this.buttonItem1.Click += new System.EventHandler(this.cmdai_Click);
             // 
@@ -130,7 +130,7 @@ namespace JYFrmView
             // 
             this.buttonItem5.GlobalItem = false;
             this.buttonItem5.Name = "buttonItem5";
-            this.buttonItem5.Tag = "1 : 0.1";
+            this.buttonItem5.Tag = "1:0.1";
             this.buttonItem5.Text = "1 : 0.1";
             this.buttonItem5.Click += new System.EventHandler(this.cmdai_Click);
             // 
@@ -138,7 +138,7 @@ namespace JYFrmView
             // 
             this.buttonItem6.GlobalItem = false;
             this.buttonItem6.Name = "buttonItem6";
-            this.buttonItem6.Tag = "1 : 0.01";
+            this.buttonItem6.Tag = "1:0.01";
             this.buttonItem6.Text = "1 : 0.01";
             this.buttonItem6.Click += new System.EventHandler(this.cmdai_Click);
             // 

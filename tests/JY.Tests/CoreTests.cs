@@ -104,14 +104,30 @@ namespace JY.Tests
             ao.Init("AO1", "0010V");
             Assert.Equal(5000, ao.getvalue(5), 6);
 
-            CDAMParam dam = new CDAMParam();
-            dam.aiparams = Enumerable.Range(0, 32).Select(i => new CAIBasicParam { name = "AI" + i }).ToList();
-            dam.aoparams = new List<CAOBasicParam> { ao };
-            Assert.Empty(dam.aoparams);
-            dam.InitAI("0010V");
-            Assert.All(dam.aiparams, p => Assert.Equal("V", p.unit));
-            dam.Init();
-            Assert.Equal("ON32", dam.doname[31]);
+            CDAMParam bare = new CDAMParam();
+            bare.aoparams = new List<CAOBasicParam> { ao };
+            Assert.Empty(bare.aoparams);
+
+            // Each item of FrmProperty's preset menu applies its preset to every AI channel.
+            var expected = new Dictionary<string, string>
+            {
+                { "4-20mA", "mA 3" }, { "0-20mA", "mA 3" }, { "0-10V", "V 3" }, { "0-5V", "V 3" }, { "PT100 0.01℃", "℃ 2" },
+                { "1 : 0.1", "℃ 1" }, { "1 : 0.01", "℃ 2" }, { "1 : 1", "℃ 2" }, { "非线性", "uA 0" },
+            };
+            var raiseClick = typeof(DevComponents.DotNetBar.BaseItem).GetMethod("RaiseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            using (var frm = JYFrmView.Program.CreateForm("FrmProperty"))
+            {
+                CDAMParam dam = (CDAMParam)((DevComponents.DotNetBar.AdvPropertyGrid)frm.Controls.Find("advPropertyGrid1", true)[0]).SelectedObject;
+                Assert.Equal("ON32", dam.doname[31]);
+                var menu = (DevComponents.DotNetBar.ButtonX)frm.Controls.Find("buttonX1", true)[0];
+                Assert.Equal(expected.Keys, menu.SubItems.Select(item => item.Text));
+                foreach (var item in menu.SubItems)
+                {
+                    raiseClick.Invoke(item, null);
+                    // An unknown preset leaves the table empty and the unit as it was.
+                    Assert.All(dam.aiparams, p => Assert.Equal(expected[item.Text] + " True", p.unit + " " + p.dot + " " + (p.moreline.Count > 0)));
+                }
+            }
         }
 
         [Fact]
