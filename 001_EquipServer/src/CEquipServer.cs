@@ -33,7 +33,6 @@ namespace EquipDriver
         public int batchStep = 0;
 
         private const int NetMsgTimeoutMs = 1000;
-        private const int QuietTimeoutMs = 30;
 
         private ConcurrentQueue<object> lstSend = new ConcurrentQueue<object>();
         private AutoResetEvent sendEvent = new AutoResetEvent(false);
