@@ -210,7 +210,7 @@ namespace EquipDriver
         private void DealModbus(CModbusReg reg)
         {
             string opr = $"reg{reg.regstart}_{reg.regnum}";
-            bool isread = reg.code == CModbusCode.mbc_ReadRegister || reg.code == CModbusCode.mbc_ReadInput;
+            bool isread = reg.code == CModbusCode.mbc_ReadRegister;
             byte[] frame = CModbus.DealMasterSnd(reg);
             Send(frame);
             int replylen = isread ? 5 + reg.regnum * 2 : 8;

@@ -137,17 +137,6 @@ namespace EquipSim
             List<byte> body = new List<byte> { SlaveAddr, code };
             switch (code)
             {
-                case 0x01:
-                    if (num < 1 || num > 2000 || start + num > 65536) return Error(code, 2);
-                    body.Add((byte)((num + 7) / 8));
-                    for (int i = 0; i < (num + 7) / 8; i++)
-                    {
-                        byte b = 0;
-                        for (int k = 0; k < 8 && i * 8 + k < num; k++)
-                            if (coils[start + i * 8 + k]) b |= (byte)(1 << k);
-                        body.Add(b);
-                    }
-                    break;
                 case 0x03:
                 case 0x04:
                     if (num < 1 || num > 125 || start + num > 65536) return Error(code, 2);
@@ -163,11 +152,6 @@ namespace EquipSim
                     body.AddRange(new byte[] { f[2], f[3], f[4], f[5] });
                     if (coils[start] && start >= 1 + EquipType)
                         Speak(start - 1 - EquipType);
-                    break;
-                case 0x06:
-                    regs[start] = (ushort)num;
-                    body.AddRange(new byte[] { f[2], f[3], f[4], f[5] });
-                    Log($"write {start} = {num}");
                     break;
                 case 0x10:
                     if (num < 1 || num > 123 || start + num > 65536 || f[6] != num * 2) return Error(code, 2);

@@ -15,7 +15,7 @@ namespace JYModbus
             arr.Add(reg.code);
             arr.Add((byte)(reg.regstart >> 8));
             arr.Add((byte)(reg.regstart));
-            if (reg.code == CModbusCode.mbc_WriteCoil || reg.code == CModbusCode.mbc_WriteRegister)
+            if (reg.code == CModbusCode.mbc_WriteCoil)
             {
                 arr.Add(reg.vbyte[0]);
                 arr.Add(reg.vbyte[1]);
@@ -50,7 +50,7 @@ namespace JYModbus
             int len;
             if ((code & 0x80) != 0)
                 len = 5;
-            else if (code == CModbusCode.mbc_ReadCoil || code == CModbusCode.mbc_ReadRegister || code == CModbusCode.mbc_ReadInput)
+            else if (code == CModbusCode.mbc_ReadRegister)
                 len = src[2] + 5;
             else
                 len = 8;

@@ -15,11 +15,8 @@ namespace JYModbus
 
     public static class CModbusCode
     {
-        public static byte mbc_ReadCoil = 0x01;
         public static byte mbc_ReadRegister = 0x03;
-        public static byte mbc_ReadInput = 0x04;
         public static byte mbc_WriteCoil = 0x05;
-        public static byte mbc_WriteRegister = 0x06;
         public static byte mbc_WriteRegs = 0x10;
     }
 }
