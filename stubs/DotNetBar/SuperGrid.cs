@@ -41,26 +41,13 @@ namespace DevComponents.DotNetBar.SuperGrid
 
     public class GridCell
     {
-        private object value;
-
-        internal GridCell(GridRow row, string columnName)
+        internal GridCell(GridRow row)
         {
             GridRow = row;
-            ColumnName = columnName;
         }
 
         public GridRow GridRow { get; }
-        internal string ColumnName { get; }
-
-        public object Value
-        {
-            get { return value; }
-            set
-            {
-                this.value = value;
-                GridRow.Panel?.Owner?.UpdateCell(this);
-            }
-        }
+        public object Value { get; set; }
     }
 
     public class GridRow
@@ -68,7 +55,6 @@ namespace DevComponents.DotNetBar.SuperGrid
         private readonly Dictionary<string, GridCell> cells = new Dictionary<string, GridCell>();
 
         public object Tag { get; set; }
-        internal GridPanel Panel { get; set; }
 
         public GridCell this[string name]
         {
@@ -77,7 +63,7 @@ namespace DevComponents.DotNetBar.SuperGrid
                 GridCell cell;
                 if (!cells.TryGetValue(name, out cell))
                 {
-                    cell = new GridCell(this, name);
+                    cell = new GridCell(this);
                     cells[name] = cell;
                 }
                 return cell;
@@ -117,22 +103,9 @@ namespace DevComponents.DotNetBar.SuperGrid
 
     public class GridColumnCollection : Collection<GridColumn>
     {
-        private readonly GridPanel panel;
-
-        internal GridColumnCollection(GridPanel panel)
-        {
-            this.panel = panel;
-        }
-
         public GridColumn this[string name]
         {
             get { return this.FirstOrDefault(c => c.Name == name); }
-        }
-
-        protected override void InsertItem(int index, GridColumn item)
-        {
-            base.InsertItem(index, item);
-            panel.Changed();
         }
     }
 
@@ -148,39 +121,18 @@ namespace DevComponents.DotNetBar.SuperGrid
         public void AddRange(IEnumerable<GridRow> rows)
         {
             foreach (GridRow row in rows)
-            {
-                row.Panel = panel;
                 Items.Add(row);
-            }
-            panel.Changed();
-        }
-
-        protected override void InsertItem(int index, GridRow item)
-        {
-            item.Panel = panel;
-            base.InsertItem(index, item);
-            panel.Changed();
-        }
-
-        protected override void SetItem(int index, GridRow item)
-        {
-            this[index].Panel = null;
-            item.Panel = panel;
-            base.SetItem(index, item);
             panel.Changed();
         }
 
         protected override void RemoveItem(int index)
         {
-            this[index].Panel = null;
             base.RemoveItem(index);
             panel.Changed();
         }
 
         protected override void ClearItems()
         {
-            foreach (GridRow row in this)
-                row.Panel = null;
             base.ClearItems();
             panel.Changed();
         }
@@ -188,34 +140,26 @@ namespace DevComponents.DotNetBar.SuperGrid
 
     public class GridPanel
     {
-        private GridLines gridLines = GridLines.Both;
-        private bool multiSelect = true;
-        private SelectionGranularity selectionGranularity;
-        private bool showRowHeaders = true;
-        private bool useAlternateRowStyle;
-
         internal GridPanel(SuperGridControl owner)
         {
             Owner = owner;
-            Columns = new GridColumnCollection(this);
             Rows = new GridRowCollection(this);
         }
 
         internal SuperGridControl Owner { get; }
-        public GridColumnCollection Columns { get; }
+        public GridColumnCollection Columns { get; } = new GridColumnCollection();
         public GridRowCollection Rows { get; }
         public bool UseAlternateColumnStyle { get; set; }
-
-        public GridLines GridLines { get { return gridLines; } set { gridLines = value; Changed(); } }
-        public bool MultiSelect { get { return multiSelect; } set { multiSelect = value; Changed(); } }
-        public SelectionGranularity SelectionGranularity { get { return selectionGranularity; } set { selectionGranularity = value; Changed(); } }
-        public bool ShowRowHeaders { get { return showRowHeaders; } set { showRowHeaders = value; Changed(); } }
-        public bool UseAlternateRowStyle { get { return useAlternateRowStyle; } set { useAlternateRowStyle = value; Changed(); } }
+        public GridLines GridLines { get; set; } = GridLines.Both;
+        public bool MultiSelect { get; set; } = true;
+        public SelectionGranularity SelectionGranularity { get; set; }
+        public bool ShowRowHeaders { get; set; } = true;
+        public bool UseAlternateRowStyle { get; set; }
 
         /// <summary>A new row for this grid, not yet added to Rows.</summary>
         public GridRow NewRow()
         {
-            return new GridRow { Panel = this };
+            return new GridRow();
         }
 
         internal void Changed()
@@ -272,7 +216,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             view.BackgroundColor = BackColor;
         }
 
-        // Column settings are read when the control is shown; row changes show at once.
+        // Column and grid settings are read when the control is shown; row changes show at once.
         internal void Rebuild()
         {
             if (!IsHandleCreated)
@@ -306,17 +250,6 @@ namespace DevComponents.DotNetBar.SuperGrid
             {
                 int i = view.Rows.Add(p.Columns.Select(c => row[c.Name].Value).ToArray());
                 view.Rows[i].Tag = row;
-            }
-        }
-
-        internal void UpdateCell(GridCell cell)
-        {
-            if (!IsHandleCreated || !view.Columns.Contains(cell.ColumnName))
-                return;
-            foreach (DataGridViewRow r in view.Rows)
-            {
-                if (r.Tag == cell.GridRow)
-                    r.Cells[cell.ColumnName].Value = cell.Value;
             }
         }
 

@@ -26,14 +26,6 @@ namespace DevComponents.DotNetBar
 
     public class SuperTabStripSelectedTabChangedEventArgs : EventArgs
     {
-        public SuperTabStripSelectedTabChangedEventArgs(BaseItem oldValue, BaseItem newValue)
-        {
-            OldValue = oldValue;
-            NewValue = newValue;
-        }
-
-        public BaseItem OldValue { get; }
-        public BaseItem NewValue { get; }
     }
 
     public class SuperTabItemCollection : Collection<BaseItem>
@@ -49,24 +41,6 @@ namespace DevComponents.DotNetBar
         {
             foreach (BaseItem item in items)
                 Items.Add(item);
-            owner.TabsChanged();
-        }
-
-        protected override void InsertItem(int index, BaseItem item)
-        {
-            base.InsertItem(index, item);
-            owner.TabsChanged();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            owner.TabsChanged();
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
             owner.TabsChanged();
         }
     }
@@ -115,17 +89,10 @@ namespace DevComponents.DotNetBar
                 }
                 if (value < 0 || value >= Tabs.Count || value == selectedIndex)
                     return;
-                BaseItem old = selectedIndex >= 0 && selectedIndex < Tabs.Count ? Tabs[selectedIndex] : null;
                 selectedIndex = value;
                 ShowSelected();
-                SelectedTabChanged?.Invoke(this, new SuperTabStripSelectedTabChangedEventArgs(old, Tabs[value]));
+                SelectedTabChanged?.Invoke(this, new SuperTabStripSelectedTabChangedEventArgs());
             }
-        }
-
-        public SuperTabItem SelectedTab
-        {
-            get { return selectedIndex >= 0 && selectedIndex < Tabs.Count ? Tabs[selectedIndex] as SuperTabItem : null; }
-            set { SelectedTabIndex = Tabs.IndexOf(value); }
         }
 
         private int StripHeight
@@ -150,10 +117,12 @@ namespace DevComponents.DotNetBar
             for (int i = 0; i < Tabs.Count; i++)
             {
                 Control c = (Tabs[i] as SuperTabItem)?.AttachedControl;
-                if (c != null)
-                    c.Visible = i == selectedIndex;
+                if (c == null)
+                    continue;
+                c.Visible = i == selectedIndex;
+                if (i == selectedIndex)
+                    c.BringToFront();
             }
-            (SelectedTab?.AttachedControl)?.BringToFront();
             Invalidate();
         }
 
