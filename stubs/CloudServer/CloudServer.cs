@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
+using JYModel;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -18,16 +19,6 @@ namespace CloudServer
         public string usrname { get; set; } = "";
         public string password { get; set; } = "";
         public string phone { get; set; } = "";
-    }
-
-    public class Unit
-    {
-        public long id { get; set; }
-        public string boardid { get; set; } = "";
-        public string unid { get; set; } = "";
-        public string punid { get; set; } = "";
-        public string yunid { get; set; } = "";
-        public string yuserid { get; set; } = "";
     }
 
     public static class Program
@@ -152,7 +143,7 @@ namespace CloudServer
             }
             var user = User(req);
             if (user == null) { Reply(ctx, 401, "未登录", null); return; }
-            var units = Load<List<Unit>>("units.json") ?? new List<Unit>();
+            var units = Load<List<ApiASRUnid>>("units.json") ?? new List<ApiASRUnid>();
             var unit = units.FirstOrDefault(u => u.unid == Get(q, "unid") && u.unid != "");
             string bin = Path.Combine(dataDir, Path.GetFileName(Get(q, "taskid")) + ".bin");
             switch (path)
@@ -218,12 +209,12 @@ namespace CloudServer
             return acc;
         }
 
-        static Unit AddUnit(string unid)
+        static ApiASRUnid AddUnit(string unid)
         {
-            var units = Load<List<Unit>>("units.json") ?? new List<Unit>();
+            var units = Load<List<ApiASRUnid>>("units.json") ?? new List<ApiASRUnid>();
             var unit = units.FirstOrDefault(u => u.unid == unid);
             if (unit != null) return unit;
-            unit = new Unit { id = units.Count == 0 ? 1 : units.Max(u => u.id) + 1, unid = unid };
+            unit = new ApiASRUnid { id = units.Count == 0 ? 1 : units.Max(u => u.id) + 1, unid = unid };
             units.Add(unit);
             Save("units.json", units);
             return unit;
