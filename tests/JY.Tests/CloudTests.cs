@@ -20,18 +20,6 @@ namespace JY.Tests
         static readonly string data = Environment.GetEnvironmentVariable("CLOUD_DATA") ?? "/tmp/jycloud";
         static readonly Random rnd = new Random();
 
-        static CloudTests()
-        {
-            if (!File.Exists("Config/SysConfig.json"))
-            {
-                SysConfig.url_asrapi = "http://127.0.0.1:8086/asrapi";
-                SysConfig.url_damapi = "http://127.0.0.1:8086/damapi";
-                SysConfig.url_oauthapi = "http://127.0.0.1:8086/oauthapi";
-                SysConfig.url_cloudapi = "http://127.0.0.1:8086/cloudapi";
-                SysConfig.url_ossapi = "http://127.0.0.1:8086/ossapi";
-            }
-        }
-
         // The stand-in writes each code it "texts" to <data>/sms.txt.
         static string LastCode(string phone)
         {
