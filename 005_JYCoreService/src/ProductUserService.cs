@@ -33,9 +33,7 @@ namespace JYCoreService
         {
             //将token放入请求
             Dictionary<string, string> header = new Dictionary<string, string>();
-            // Unlike the other requests here, the token is sent without the "Bearer " prefix, and
-            // a null token becomes an empty header value.
-            header.Add("Authorization", AccessToken ?? "");
+            header.Add("Authorization", "Bearer " + AccessToken);
 
             try
             {

@@ -226,7 +226,8 @@ namespace CloudServer
         static Account User(HttpListenerRequest req)
         {
             string token = (req.Headers["Authorization"] ?? "").Trim();
-            if (token.StartsWith("Bearer ")) token = token.Substring(7).Trim();
+            if (!token.StartsWith("Bearer ")) return null;
+            token = token.Substring(7).Trim();
             string name;
             if (!tokens.TryGetValue(token, out name)) return null;
             return Users().FirstOrDefault(u => u.usrname == name);

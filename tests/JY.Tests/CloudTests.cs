@@ -65,6 +65,7 @@ namespace JY.Tests
             Assert.True(UserService.user_id > 0);
             Assert.NotEqual("", ProductUserService.GetAccessToken(name, "pass1234"));
             Assert.Equal(UserService.userid, ProductUserService.GetUserInfo());
+            Assert.Equal(UserService.userid, (string)ProductUserService.HttpGetAsync(SysConfig.url_cloudapi + "/user/user-info").data.usrid);
             string f = Path.GetTempFileName();
             File.WriteAllBytes(f, new byte[] { 1, 2, 3, 250 });
             dynamic up = UserService.HttpPostFileInfoAsync("/upload", f, "语音.bin");
