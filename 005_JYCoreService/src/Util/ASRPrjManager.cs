@@ -59,7 +59,7 @@ namespace JYCoreService.Util
             while (true)
             {
                 //转写服务指定前缀
-                id = "asr" + DateTime.Now.ToString("yyMMdd") + (index++).ToString("03");
+                id = "asr" + DateTime.Now.ToString("yyMMdd") + (index++).ToString("000");
                 var newMod = lstASRPrj.FirstOrDefault(c => c.id == id);
                 if (newMod == null) break;
             }
