@@ -135,7 +135,7 @@ namespace EquipServer
             {
                 if (flash[bytestart + i] == 0 && flash[bytestart + i + 1] == 0)
                     return i;
-                if (flash[bytestart + i] == 0xFF && flash[bytestart + i + 1] == 0xFF &&
+                if (i + 3 < flash_size && flash[bytestart + i] == 0xFF && flash[bytestart + i + 1] == 0xFF &&
                     flash[bytestart + i + 2] == 0xFF && flash[bytestart + i + 3] == 0xFF)
                     return i;
             }
@@ -202,6 +202,9 @@ namespace EquipServer
                     wavelen |= info[i] & 0x7F;
                 }
             }
+            // The width still open at the end marker is the last pulse.
+            if (randlen > 0)
+                wave.Add(wavelen);
             return wave.ToArray();
         }
         public void ExportExcel(string fname)

@@ -176,13 +176,18 @@ namespace JY.Tests
         {
             CEquipIRC irc = IrcWithWave();
             Assert.Equal(4, irc.ReadLen(0));
-            Assert.Equal(new[] { (1 << 7) | 5 }, irc.RqChannelValue(0));
+            Assert.Equal(new[] { (1 << 7) | 5, 2 << 7 }, irc.RqChannelValue(0));
             // Four 0xFF bytes end a page as well; a page with no end marker counts whole.
             for (int i = 0; i < 256; i++)
                 irc.flash[256 + i] = (byte)(i >= 6 && i < 10 ? 0xFF : 0x11);
             Assert.Equal(6, irc.ReadLen(256));
             irc.flash[256 + 6] = 0x11;
             Assert.Equal(256, irc.ReadLen(256));
+            // The last 1024-byte page ending in FF FF has no end marker inside it.
+            irc.UpdataPageSize(3);
+            for (int i = 29 * 1024; i < irc.flash.Length; i++)
+                irc.flash[i] = (byte)(i < irc.flash.Length - 2 ? 0x11 : 0xFF);
+            Assert.Equal(1024, irc.ReadLen(29 * 1024));
         }
 
         [Fact]
@@ -196,9 +201,10 @@ namespace JY.Tests
                 irc.ExportExcel(fname);
                 List<IDictionary<string, object>> rows = MiniExcel.Query(fname, true)
                     .Cast<IDictionary<string, object>>().ToList();
-                Assert.Single(rows);
+                Assert.Equal(2, rows.Count);
                 Assert.Equal(100, rows[0].Count);
                 Assert.Equal(133, Convert.ToInt32(rows[0]["0_doorbell"]));
+                Assert.Equal(256, Convert.ToInt32(rows[1]["0_doorbell"]));
                 Assert.True(rows[0].ContainsKey("1_K1"));
             }
             finally
