@@ -52,9 +52,12 @@ namespace EquipDriver
 
         public void RcvInfo(string param, Byte[] buffer, int offset, int count)
         {
-            // Incoming data is echoed back over the same connection; allRcvInfoEvent is never
-            // raised.
-            tcpdriver.SendByte(param, buffer, offset, count);
+            // Incoming data goes to allRcvInfoEvent; with no subscriber it is echoed back over the
+            // same connection.
+            if (allRcvInfoEvent != null)
+                allRcvInfoEvent(param, buffer, offset, count);
+            else
+                tcpdriver.SendByte(param, buffer, offset, count);
         }
     }
 }

@@ -147,6 +147,18 @@ namespace JY.Tests
                     byte[] echo = new byte[4];
                     Assert.Equal(4, peer.GetStream().Read(echo, 0, 4));
                     Assert.Equal("ping", Encoding.ASCII.GetString(echo));
+                    // A subscriber gets what arrives, and nothing goes back.
+                    string got = null;
+                    driver.allRcvInfoEvent = (p, b, o, c) => got = Encoding.ASCII.GetString(b, o, c);
+                    peer.GetStream().Write(Encoding.ASCII.GetBytes("pong"), 0, 4);
+                    for (int i = 0; i < 200 && got == null; i++)
+                    {
+                        driver.dealDriver();
+                        Thread.Sleep(10);
+                    }
+                    Assert.Equal("pong", got);
+                    Thread.Sleep(100);
+                    Assert.Equal(0, peer.Available);
                 }
                 Thread.Sleep(100);
                 Assert.False(driver.IsOnline("tcp"));
