@@ -178,13 +178,13 @@ namespace JYModel
             double x2 = b.adc;
             double y1 = a.value;
             double y2 = b.value;
-            // Coincident adc points would divide by zero; a flat segment is treated as
-            // pass-through instead of returning the constant value.
+            // Coincident adc points would divide by zero, so the input passes through; a flat
+            // segment gives its constant value.
             if (x1 == x2)
                 return x;
 
             if (y1 == y2)
-                return x;
+                return y1;
 
             return y1 + (y2 - y1) * (x - x1) / (x2 - x1);
         }
@@ -236,10 +236,10 @@ namespace JYModel
                     unit = "℃";
                     dot = 1;
                     break;
-                // One count per degree: 100 counts read as 100 ℃.
+                // A hundred counts per degree: 10000 counts read as 100 ℃.
                 case "PT100_0.01":
                     moreline.Add(new adcpoint(0, 0f));
-                    moreline.Add(new adcpoint(100, 100.0f));
+                    moreline.Add(new adcpoint(10000, 100.0f));
                     unit = "℃";
                     dot = 2;
                     break;

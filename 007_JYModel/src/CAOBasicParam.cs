@@ -118,15 +118,13 @@ namespace JYModel
             }
             else
             {
-                // Picks the first point whose dac exceeds val; values beyond the last point
+                // Picks the first point whose value exceeds val; values beyond the last point
                 // extrapolate on the final segment, and values below the second point use the
                 // first segment.
                 int m = 0;
                 for (int i = 1; i < moreline.Count; i++)
                 {
-                    // The search compares val against dac codes even though amath treats val as a
-                    // sensor value, so segment choice and interpolation use different axes.
-                    if (val < moreline[i].dac)
+                    if (val < moreline[i].value)
                     {
                         m = i;
                         break;

@@ -99,10 +99,18 @@ namespace JY.Tests
             Assert.Equal(12000, ai.getvalue(12000), 6);
             ai.Init(null, "1:1");
             Assert.Equal(7, ai.getvalue(7), 6);
+            ai.Init(null, "PT100_0.01");
+            Assert.Equal(25.5, ai.getvalue(2550), 6);
+            // A flat segment reads its constant value.
+            ai.moreline = new List<adcpoint> { new adcpoint(0, 0), new adcpoint(1000, 50), new adcpoint(2000, 50) };
+            Assert.Equal(50, ai.getvalue(1500), 6);
             Assert.Equal("AI1", ai.name);
             CAOBasicParam ao = new CAOBasicParam();
             ao.Init("AO1", "0010V");
             Assert.Equal(5000, ao.getvalue(5), 6);
+            // A three-point table picks its segment by the sensor value.
+            ao.moreline = new List<AOpoint> { new AOpoint(0, 0), new AOpoint(10000, 5), new AOpoint(20000, 20) };
+            Assert.Equal(40000.0 / 3, ao.getvalue(10), 6);
 
             CDAMParam bare = new CDAMParam();
             bare.aoparams = new List<CAOBasicParam> { ao };
