@@ -36,8 +36,8 @@ namespace JYUtil.Helper
             try
             {
 
-                // Each call makes a new player, so earlier looping players keep running and cannot
-                // be stopped from here.
+                // Each call makes a new player that nothing here keeps or stops; Play replaces the
+                // loop that PlayLooping started, so the file plays once.
                 SoundPlayer sp = new SoundPlayer(AppDomain.CurrentDomain.BaseDirectory + @"\music\" + filename);
                 sp.PlayLooping();
                 sp.Play();
