@@ -20,6 +20,7 @@ namespace JYFrmView
         public StopBits conn_stopbit = StopBits.One;
         SerialPort Comm = null;
         public bool IsRcvOk = false;
+        List<byte> rcvbuffer = new List<byte>();
 
         public FrmBaudAuto()
         {
@@ -240,18 +241,20 @@ namespace JYFrmView
             {
                 // This runs on the port's event thread, not the UI thread. IsRcvOk is written here
                 // and polled by TestSerial on the worker thread.
-                while (Comm.BytesToRead > 0)
+                SerialPort port = (SerialPort)sender;
+                while (port.BytesToRead > 0)
                 {
-                    int count = Comm.BytesToRead;
+                    int count = port.BytesToRead;
                     byte[] rcvdata = new byte[count];
 
-                    int readable = Comm.Read(rcvdata, 0, count);
+                    int readable = port.Read(rcvdata, 0, count);
+                    rcvbuffer.AddRange(rcvdata.Take(readable));
                     //处理接收到的数据
-                    if (readable > 5)
+                    if (rcvbuffer.Count > 5)
                     {
-                        // Each chunk returned by Read is judged on its own. A reply counts only if
-                        // more than 5 bytes arrive together and they start FE 04 02.
-                        if (rcvdata[0] == 254 && rcvdata[1] == 4 && rcvdata[2] == 2)
+                        // The pieces since the last query are judged together. A reply counts once
+                        // more than 5 bytes have arrived and they start FE 04 02.
+                        if (rcvbuffer[0] == 254 && rcvbuffer[1] == 4 && rcvbuffer[2] == 2)
                         {
                             IsRcvOk = true;
                         }
@@ -298,6 +301,7 @@ namespace JYFrmView
                     for (int i = 0; i < 2; i++)
                     {
                         this.IsRcvOk = false;
+                        rcvbuffer.Clear();
                         byte[] sendbuffer = new byte[] { 0xFE, 0x04, 0x03, 0xe8, 0x00, 0x01,0xA5, 0xB5 };
                         Comm.Write(sendbuffer, 0, sendbuffer.Count());
                         Thread.Sleep(300);

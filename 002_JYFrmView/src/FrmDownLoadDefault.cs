@@ -98,7 +98,7 @@ namespace JYFrmView
 
             retUrl = filepath;
 
-            if (!File.Exists(filepath))
+            if (!File.Exists(Path.Combine(System.Windows.Forms.Application.StartupPath, filepath)))
             {
                 MessageBox.Show("找不到固件");
                 return;

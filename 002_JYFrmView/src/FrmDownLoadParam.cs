@@ -107,7 +107,7 @@ namespace JYFrmView
                     return;
                 }
 
-                // The button is re-enabled only in the catch block.
+                // The button is enabled again when the run ends.
                 this.btnDownLoad.Enabled = false;
 
                 progress.Value = 0;
@@ -125,6 +125,7 @@ namespace JYFrmView
                 // 在后台任务完成后执行的代码
                 this.Invoke((MethodInvoker)delegate
                 {
+                    this.btnDownLoad.Enabled = true;
                     ReportInfoShow("update finished");
                 });
             }

@@ -192,9 +192,10 @@ namespace JYFrmView
             }
             catch (Exception)
             {
-                // The model is still returned after this, with only the fields set before the
-                // failure updated.
+                // Only the fields set before the failure are updated, and the dialog stays open so
+                // 确定 does not confirm them.
                 MessageBox.Show("参数转换异常"); 
+                this.DialogResult = DialogResult.None;
             }
 
             return selOpr;
@@ -216,8 +217,8 @@ namespace JYFrmView
                     break;
                 case "确定":
                      {
-                        // btnSave has DialogResult OK, so the form closes after this, and the
-                        // caller reads selOpr.
+                        // btnSave has DialogResult OK, so the form closes after this unless
+                        // GetModel failed, and the caller reads selOpr.
                         GetModel();
                         txtContent.Text = selOpr.content;
                     }

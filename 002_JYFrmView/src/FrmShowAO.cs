@@ -37,7 +37,12 @@ namespace JYFrmView
             if (ISNEW)
                 addr = 400 + k;
             TextBox[] aotxtlist = new TextBox[] { txtao1, txtao2, txtao3, txtao4, txtao5, txtao6, txtao7, txtao8, txtao9, txtao10 };
-            int aovalue = Convert.ToInt16(aotxtlist[k - 1].Text);
+            short aovalue;
+            if (!short.TryParse(aotxtlist[k - 1].Text, out aovalue))
+            {
+                MessageBox.Show("参数转换异常");
+                return;
+            }
             // The value is sent as address and value joined by an underscore, e.g. "403_250".
             EquipDriver.CEquipServer.equipinfo.AddOprParam("WAO", "", string.Format("{0}_{1}", addr, aovalue));//拼接实时数值，用下划线拆分
         }

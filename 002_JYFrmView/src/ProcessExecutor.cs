@@ -12,6 +12,7 @@ namespace JYFrmView
 
         public async Task ExecuteProcessAsync(string exePath, string arguments)
         {
+            bool started = false;
             try
             {
                 // 配置进程启动信息
@@ -35,6 +36,7 @@ namespace JYFrmView
 
                 // 启动进程并开始异步读取输出
                 process.Start();
+                started = true;
                 process.OutputDataReceived += (s, eOut) =>
                 {
                     // A null Data marks the end of the stream, and empty lines are skipped as
@@ -77,8 +79,9 @@ namespace JYFrmView
             }
             finally
             {
-                // Stops a process left running after any exception other than a cancel.
-                if (process != null && !process.HasExited)
+                // Stops a process left running after any exception other than a cancel; one that
+                // never started has nothing to stop.
+                if (started && !process.HasExited)
                 {
                     process.Kill();
                 }

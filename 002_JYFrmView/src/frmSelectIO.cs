@@ -193,9 +193,10 @@ namespace JYFrmView
             catch (Exception ex)
             {
                 // Empty or non-numeric text, a negative value or a value above 65535 ends up here.
-                // Fields assigned before the failing conversion keep their new values, and selOpr
-                // is still returned.
+                // Fields assigned before the failing conversion keep their new values, and the
+                // dialog stays open so 确定 does not confirm them.
                 MessageBox.Show("参数转换异常");
+                this.DialogResult = DialogResult.None;
             }
             return selOpr;
         }
@@ -212,8 +213,8 @@ namespace JYFrmView
                     txtContent.Text =  selOpr.content;
                     break;
 
-                // The button's DialogResult closes the form after this handler, so GetModel has
-                // already updated selOpr by the time the caller reads it.
+                // The button's DialogResult closes the form after this handler unless GetModel
+                // failed, so GetModel has already updated selOpr by the time the caller reads it.
                 case "确定":
                     GetModel();
                     txtContent.Text =  selOpr.content;

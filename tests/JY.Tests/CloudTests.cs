@@ -150,10 +150,13 @@ namespace JY.Tests
             CSysDelegateEvent.ReportInfoThread += report;
             new ProcessExecutor().ExecuteProcessAsync(tool, "/dev/ttyUSB1 921600 " + f).Wait();
             new ProcessExecutor().ExecuteProcessAsync(tool, "/dev/ttyUSB1 921600 " + f + ".none").Wait();
+            // A tool that is not there is reported, not thrown.
+            new ProcessExecutor().ExecuteProcessAsync(tool + ".none", "").Wait();
             for (int i = 0; i < 20 && !lines.ToArray().Any(l => l.StartsWith("ERROR:")); i++) System.Threading.Thread.Sleep(100);
             CSysDelegateEvent.ReportInfoThread -= report;
             Assert.Contains("progress:100", lines);
             Assert.Contains(lines, l => l.StartsWith("ERROR:") && l.Contains(".none"));
+            Assert.Contains(lines, l => l.StartsWith("发生错误"));
         }
     }
 }

@@ -7,7 +7,9 @@ using JYUtil.Config;
 using MiniExcelLibs;
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -44,6 +46,28 @@ namespace JY.Tests
         }
 
         /// <summary>
+        /// Runs act, closing each message box it shows; returns how many there were.
+        /// </summary>
+        static int DismissBoxes(Action act)
+        {
+            int boxes = 0;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        boxes++;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                act();
+            }
+            return boxes;
+        }
+
+        /// <summary>
         /// Runs act and waits for the device link to report opr; returns the bytes it carried.
         /// </summary>
         static byte[] AwaitParam(string opr, Action act)
@@ -73,11 +97,46 @@ namespace JY.Tests
             using (FrmShowAO frm = new FrmShowAO())
             {
                 Find<ComboBox>(frm, "cbxAOType").SelectedIndex = 1;
+                // A value that is no number is refused with a message.
+                Find<TextBox>(frm, "txtao3").Text = "";
+                Assert.Equal(1, DismissBoxes(() => Click(frm, "btnWriteParam_Click", Find<Button>(frm, "btnSet3"))));
                 Find<TextBox>(frm, "txtao3").Text = "250";
                 Click(frm, "btnWriteParam_Click", Find<Button>(frm, "btnSet3"));
             }
             byte[] data = AwaitParam("reg403_1", () => CEquipServer.equipinfo.AddOprParam("RAO", "", "403_1"));
             Assert.Equal(new byte[] { 0x00, 0xFA }, data);
+        }
+
+        [Fact]
+        public void BaudAuto_JudgesTheReplyAcrossPieces()
+        {
+            string near = Path.Combine(Path.GetTempPath(), "baud-near"), far = Path.Combine(Path.GetTempPath(), "baud-far");
+            using (Process socat = Process.Start("socat", "pty,raw,echo=0,link=" + near + " pty,raw,echo=0,link=" + far))
+            {
+                try
+                {
+                    for (int i = 0; i < 50 && !(File.Exists(near) && File.Exists(far)); i++) Thread.Sleep(100);
+                    using (SerialPort port = new SerialPort(near, 9600))
+                    using (SerialPort device = new SerialPort(far, 9600))
+                    using (FrmBaudAuto frm = new FrmBaudAuto())
+                    {
+                        port.Open();
+                        device.Open();
+                        // FE 04 02 00 07 and its CRC, in two pieces as a slow line delivers them.
+                        device.Write(new byte[] { 0xFE, 0x04 }, 0, 2);
+                        Thread.Sleep(200);
+                        frm.ReceiveCallback(port, null);
+                        device.Write(new byte[] { 0x02, 0x00, 0x07, 0xEC, 0xE6 }, 0, 5);
+                        Thread.Sleep(200);
+                        frm.ReceiveCallback(port, null);
+                        Assert.True(frm.IsRcvOk);
+                    }
+                }
+                finally
+                {
+                    socat.Kill();
+                }
+            }
         }
 
         [Fact]
