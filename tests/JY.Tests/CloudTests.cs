@@ -142,7 +142,7 @@ namespace JY.Tests
         [Fact]
         public void FlashToolRunsToProgress100OrReportsAMissingFile()
         {
-            string tool = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../002_JYFrmView/bin/Release/net48/mingw/program-tool.exe"));
+            string tool = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../JYFrmView/bin/Release/net48/mingw/program-tool.exe"));
             string f = Path.GetTempFileName();
             File.WriteAllBytes(f, new byte[20000]);
             var lines = new List<string>();
