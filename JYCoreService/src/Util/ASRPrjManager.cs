@@ -312,16 +312,16 @@ namespace JYCoreService.Util
 
                     aes.GenerateIV();
 
-                    using (FileStream fsInput = new FileStream(outputFile, FileMode.Create))
+                    using (FileStream fsOutput = new FileStream(outputFile, FileMode.Create))
                     {
                         // 写入IV
-                        fsInput.Write(aes.IV, 0, aes.IV.Length);
+                        fsOutput.Write(aes.IV, 0, aes.IV.Length);
 
-                        using (CryptoStream cs = new CryptoStream(fsInput, aes.CreateEncryptor(), CryptoStreamMode.Write))
+                        using (CryptoStream cs = new CryptoStream(fsOutput, aes.CreateEncryptor(), CryptoStreamMode.Write))
                         {
-                            using (FileStream fsOutput = new FileStream(inputFile, FileMode.Open))
+                            using (FileStream fsInput = new FileStream(inputFile, FileMode.Open))
                             {
-                                fsOutput.CopyTo(cs);
+                                fsInput.CopyTo(cs);
                             }
                         }
                     }
