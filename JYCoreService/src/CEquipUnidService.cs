@@ -45,8 +45,7 @@ namespace JYCoreService
                 var JOTemp2 = HttpGetAsync(Config.SysConfig.url_asrapi + "/a-s-r-unid/get?unid=" + unid);
                 // Re-serializes the dynamic "data" node so it can be bound to ApiASRUnid; a
                 // missing or null node yields null rather than an exception.
-                JYModel.ApiASRUnid dataTemp = JsonConvert.DeserializeObject<JYModel.ApiASRUnid>(JsonConvert.SerializeObject(JOTemp2.data));
-                return dataTemp;
+                return JsonConvert.DeserializeObject<JYModel.ApiASRUnid>(JsonConvert.SerializeObject(JOTemp2.data));
             }
             catch
             {
@@ -110,8 +109,7 @@ namespace JYCoreService
                 var objstr = CHttpHelper.HttpGetAsync(url, header);
                 // Any parse or transport failure falls through to the null return, so callers
                 // cannot tell a network error from a bad reply.
-                var model = JsonConvert.DeserializeObject<object>(objstr);
-                return model;
+                return JsonConvert.DeserializeObject<object>(objstr);
             }
             catch
             {
@@ -138,8 +136,7 @@ namespace JYCoreService
                 // Blocks on .Result, so the method is synchronous despite its name; a failed task
                 // surfaces as an AggregateException, swallowed below.
                 var objstr = CHttpHelper.HttpPostJsonInfoAsync(url, header, bodyinfo).Result;
-                var model = JsonConvert.DeserializeObject<object>(objstr);
-                return model;
+                return JsonConvert.DeserializeObject<object>(objstr);
             }
             catch
             {

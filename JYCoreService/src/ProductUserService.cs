@@ -39,8 +39,7 @@ namespace JYCoreService
             {
                 //格式化结果
                 var objstr = CHttpHelper.HttpGetAsync(url, header);
-                var model = JsonConvert.DeserializeObject<object>(objstr);
-                return model;
+                return JsonConvert.DeserializeObject<object>(objstr);
             }
             catch
             {
@@ -68,8 +67,7 @@ namespace JYCoreService
             try
             {
                 var objstr = CHttpHelper.HttpPostJsonInfoAsync(url, header, bodyinfo).Result;
-                var model = JsonConvert.DeserializeObject<object>(objstr);
-                return model;
+                return JsonConvert.DeserializeObject<object>(objstr);
             }
             catch
             {
@@ -115,8 +113,7 @@ namespace JYCoreService
             try
             {
                 var objstr = CHttpHelper.HttpPostFileInfoAsync(url, header, fpath, fname).Result;
-                var model = JsonConvert.DeserializeObject<object>(objstr);
-                return model;
+                return JsonConvert.DeserializeObject<object>(objstr);
             }
             catch
             {
@@ -144,8 +141,7 @@ namespace JYCoreService
             {
                 // The stream is passed back as is; disposing it is the caller's job, and any
                 // failure returns null.
-                var retStream = CHttpHelper.HttpFileStreamAsync(url, header, bodyinfo).Result;
-                return retStream;
+                return CHttpHelper.HttpFileStreamAsync(url, header, bodyinfo).Result;
             }
             catch
             {

@@ -88,8 +88,7 @@ namespace JYCoreService
             try
             {
                 var re = CHttpHelper.HttpGetAsync(url, headers);
-                var obj = JsonConvert.DeserializeObject(re);
-                return obj;
+                return JsonConvert.DeserializeObject(re);
             }
             catch (Exception ex)
             {
@@ -122,8 +121,7 @@ namespace JYCoreService
             try
             {
                 var re = CHttpHelper.HttpPostJsonInfoAsync(url, headers, bodyinfo).Result;
-                var obj = JsonConvert.DeserializeObject(re);
-                return obj;
+                return JsonConvert.DeserializeObject(re);
             }
             catch (Exception ex)
             {
@@ -146,8 +144,7 @@ namespace JYCoreService
             try
             {
                 var re = CHttpHelper.HttpPostFileInfoAsync(url, headers, fpath, fname).Result;
-                var obj = JsonConvert.DeserializeObject(re);
-                return obj;
+                return JsonConvert.DeserializeObject(re);
             }
             catch (Exception ex)
             {
@@ -162,8 +159,7 @@ namespace JYCoreService
             headers.Add("Authorization", "Bearer " + AccessToken);
             try
             {
-                var re = CHttpHelper.HttpFileStreamAsync(url, headers, bodyinfo).Result;
-                return re;
+                return CHttpHelper.HttpFileStreamAsync(url, headers, bodyinfo).Result;
             }
             catch (Exception ex)
             {
