@@ -95,7 +95,7 @@ namespace JYDAMService
 
             DynamicBufferManager dynamicBuffer = new DynamicBufferManager(255);
             int totalElapsedMs = 0; // 总等待的时间
-            int quietElapsedMs = 0; // 静默等待的时间
+            int quietStartMs = 0; // 静默等待的时间
 
             while (totalElapsedMs < totalTimeoutMs)
             {
@@ -113,7 +113,7 @@ namespace JYDAMService
                             dynamicBuffer.WriteBuffer(tempBuffer, 0, bytesRead);
                             // Record the moment of the last arrival; the quiet window is measured
                             // from here, not from the start.
-                            quietElapsedMs = totalElapsedMs; // 重置静默计时器
+                            quietStartMs = totalElapsedMs; // 重置静默计时器
                         }
                     }
                     catch (Exception)
@@ -127,7 +127,7 @@ namespace JYDAMService
                 totalElapsedMs += 10;
                 // Stop once data has arrived and no new bytes came for more than quietTimeoutMs;
                 // with no data at all the loop runs until totalTimeoutMs.
-                if (dynamicBuffer.DataCount > 0 && (totalElapsedMs - quietElapsedMs) > quietTimeoutMs)
+                if (dynamicBuffer.DataCount > 0 && (totalElapsedMs - quietStartMs) > quietTimeoutMs)
                 {
                     break; // 数据完整且静默时间足够长，退出
                 }
