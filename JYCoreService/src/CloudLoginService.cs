@@ -13,8 +13,8 @@ namespace JYCoreService
         public static string UserAccountRqCode(string usrPhone, string usrprev = "") {
             try
             {
-                var task = UserService.HttpGetAsync(JYUtil.Config.SysConfig.url_damapi + "/UserV3/UserAccountRqCode/?oprtype=恢复账号&usrPhone=" + QueryValue(usrPhone) + "&usrprev="+ QueryValue(usrprev));
-                return JsonConvert.DeserializeObject<string>(JsonConvert.SerializeObject(task)); ;
+                var reply = UserService.HttpGetAsync(JYUtil.Config.SysConfig.url_damapi + "/UserV3/UserAccountRqCode/?oprtype=恢复账号&usrPhone=" + QueryValue(usrPhone) + "&usrprev="+ QueryValue(usrprev));
+                return JsonConvert.DeserializeObject<string>(JsonConvert.SerializeObject(reply));
             }
             catch (Exception ex)
             {
@@ -33,8 +33,8 @@ namespace JYCoreService
         {
             try
             {
-                var task = UserService.HttpGetAsync(JYUtil.Config.SysConfig.url_damapi + "/UserV3/UserAccountVerifyCode/?oprtype=恢复账号&usrPhone=" + QueryValue(usrPhone) + "&verifycode="+QueryValue(verifycode));
-                return JsonConvert.DeserializeObject<string>(JsonConvert.SerializeObject(task)); ;
+                var reply = UserService.HttpGetAsync(JYUtil.Config.SysConfig.url_damapi + "/UserV3/UserAccountVerifyCode/?oprtype=恢复账号&usrPhone=" + QueryValue(usrPhone) + "&verifycode="+QueryValue(verifycode));
+                return JsonConvert.DeserializeObject<string>(JsonConvert.SerializeObject(reply));
             }
             catch (Exception ex)
             {
@@ -51,8 +51,8 @@ namespace JYCoreService
         {
             try
             {
-                var task = UserService.HttpGetAsync(JYUtil.Config.SysConfig.url_oauthapi + "/util/verify-phone-rq/?infotype=恢复账号&phone=" + QueryValue(phone) + "&userprev=" + QueryValue(userprev));
-                return  JsonConvert.DeserializeObject<string>(JsonConvert.SerializeObject(task.data.key));
+                var reply = UserService.HttpGetAsync(JYUtil.Config.SysConfig.url_oauthapi + "/util/verify-phone-rq/?infotype=恢复账号&phone=" + QueryValue(phone) + "&userprev=" + QueryValue(userprev));
+                return  JsonConvert.DeserializeObject<string>(JsonConvert.SerializeObject(reply.data.key));
             }
             catch (Exception ex)
             {
@@ -70,8 +70,8 @@ namespace JYCoreService
         {
             try
             {
-                var task = UserService.HttpGetAsync(JYUtil.Config.SysConfig.url_oauthapi + "/util/verify-phone-result/?code=" + QueryValue(code) + "&key="+QueryValue(key));
-                return JsonConvert.DeserializeObject<bool>(JsonConvert.SerializeObject(task.data));
+                var reply = UserService.HttpGetAsync(JYUtil.Config.SysConfig.url_oauthapi + "/util/verify-phone-result/?code=" + QueryValue(code) + "&key="+QueryValue(key));
+                return JsonConvert.DeserializeObject<bool>(JsonConvert.SerializeObject(reply.data));
             }
             catch (Exception ex)
             {
@@ -93,8 +93,8 @@ namespace JYCoreService
         {
             try
             {
-                var task = UserService.HttpGetAsync(JYUtil.Config.SysConfig.url_cloudapi + "/useredit/user-register-by-password/?usrname="+ QueryValue(usrname) + "&userpassword="+ QueryValue(userpassword) + "&phone="+ QueryValue(phone) + "&verifycode="+ QueryValue(verifycode) + "&usrprev=" + QueryValue(usrprev));
-                return JsonConvert.DeserializeObject<string>(JsonConvert.SerializeObject(task.data));
+                var reply = UserService.HttpGetAsync(JYUtil.Config.SysConfig.url_cloudapi + "/useredit/user-register-by-password/?usrname="+ QueryValue(usrname) + "&userpassword="+ QueryValue(userpassword) + "&phone="+ QueryValue(phone) + "&verifycode="+ QueryValue(verifycode) + "&usrprev=" + QueryValue(usrprev));
+                return JsonConvert.DeserializeObject<string>(JsonConvert.SerializeObject(reply.data));
             }
             catch (Exception ex)
             {
