@@ -55,10 +55,10 @@ namespace JYModel
             byte bit = (byte)((exetype << 7) | (trackid << 0));
             arr.Add(bit);
             // Padding so the record is always 8 bytes, matching the length Update consumes.
-            arr.Add((byte)(0));
-            arr.Add((byte)(0));
-            arr.Add((byte)(0));
-            arr.Add((byte)(0));
+            arr.Add(0);
+            arr.Add(0);
+            arr.Add(0);
+            arr.Add(0);
             return arr.ToArray();
         }
 
