@@ -52,8 +52,7 @@ namespace JYModel
             arr.Add(interval);
             arr.Add(frequency);
             // Mirror of Update; a trackid above 127 would overwrite the exetype bit.
-            byte bit = (byte)((exetype << 7) | (trackid << 0));
-            arr.Add(bit);
+            arr.Add((byte)((exetype << 7) | (trackid << 0)));
             // Padding so the record is always 8 bytes, matching the length Update consumes.
             arr.Add(0);
             arr.Add(0);
