@@ -75,9 +75,9 @@ namespace JYNetConf
             output[i++] = (byte)code;
             if (src != null)
             {
-                foreach (byte btest in src)
+                foreach (byte payloadByte in src)
                 {
-                    output[i++] = btest;
+                    output[i++] = payloadByte;
                 }
             }
             // The CRC covers the start byte through the payload and is written low byte first.
