@@ -72,7 +72,7 @@ namespace JYNetConf
             output[i++] = 0x01;
             output[i++] = (byte)(totalLen >> 8);
             output[i++] = (byte)(totalLen);
-            output[i++] = (byte)code;
+            output[i++] = code;
             if (src != null)
             {
                 foreach (byte payloadByte in src)
