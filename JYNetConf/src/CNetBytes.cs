@@ -98,8 +98,7 @@ namespace JYNetConf
                 return null;
             }
             // The last byte is a digit from the code, e.g. 0x13 gives 0x33.
-            byte[] output = new byte[] { 0x41, 0x54, 0x2B, 0x44, 0x45, 0x42, 0x55, 0x47, 0x3D, (byte)(0x30 + (code - 0x10)) };
-            return output;
+            return new byte[] { 0x41, 0x54, 0x2B, 0x44, 0x45, 0x42, 0x55, 0x47, 0x3D, (byte)(0x30 + (code - 0x10)) };
         }
         public static byte[] DealSnd(CNetMsg msg)
         {
