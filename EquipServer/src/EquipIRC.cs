@@ -77,8 +77,8 @@ namespace EquipServer
             }
             // This is the channel index: one channel spans flash_size/2 registers. For example,
             // with 512-byte pages, register 30512 gives (512)/256 = channel 2.
-            int model = (regstart - 30000) / (flash_size / 2);
-            CEquipDelegateEvent.ParamInfoThread?.Invoke($"读取{model}成功", null);
+            int channel = (regstart - 30000) / (flash_size / 2);
+            CEquipDelegateEvent.ParamInfoThread?.Invoke($"读取{channel}成功", null);
         }
         public void Write(int regstart,int regnum)
         {
@@ -86,8 +86,8 @@ namespace EquipServer
                 return;
             if (regstart + regnum > 45360)
                 return;
-            int model = (regstart - 30000) / (flash_size / 2);
-            CEquipDelegateEvent.ParamInfoThread?.Invoke($"写入{model}成功", null);
+            int channel = (regstart - 30000) / (flash_size / 2);
+            CEquipDelegateEvent.ParamInfoThread?.Invoke($"写入{channel}成功", null);
         }
 
         public List<CModbusReg> ReadModebusReg(int channel)

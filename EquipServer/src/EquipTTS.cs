@@ -71,8 +71,8 @@ namespace EquipServer
             {
                 flash[startbyte + i] = info[i];
             }
-            int model = (regstart - 30000) / page_regnum;
-            CEquipDelegateEvent.ParamInfoThread?.Invoke($"读取{model}成功", null);
+            int channel = (regstart - 30000) / page_regnum;
+            CEquipDelegateEvent.ParamInfoThread?.Invoke($"读取{channel}成功", null);
         }
         public void Write(int regstart, int regnum)
         {
@@ -80,8 +80,8 @@ namespace EquipServer
                 return;
             if ((regstart - 30000 + regnum) * 2 > flash.Length)
                 return;
-            int model = (regstart - 30000) / page_regnum;
-            CEquipDelegateEvent.ParamInfoThread?.Invoke($"写入{model}成功", null);
+            int channel = (regstart - 30000) / page_regnum;
+            CEquipDelegateEvent.ParamInfoThread?.Invoke($"写入{channel}成功", null);
         }
 
         public List<CModbusReg> ReadModebusReg(int channel)
