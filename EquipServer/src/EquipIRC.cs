@@ -110,17 +110,17 @@ namespace EquipServer
         {
             int regnum = flash_size / 2;
             int regstart = 30000 + regnum * channel;
-            byte[] cmdstart = new byte[flash_size];
+            byte[] page = new byte[flash_size];
             int startbyte = flash_size * channel;
             for (int i = 0; i < flash_size; i++)
-                cmdstart[i] = flash[startbyte + i];
+                page[i] = flash[startbyte + i];
             byte[] name=Encoding.UTF8.GetBytes(fname);
             for (int i=0;i<name.Length && i < 8;i++)
-                cmdstart[flash_size-8+i] = name[i];
+                page[flash_size-8+i] = name[i];
             for (int i=name.Length;i<8;i++)
-                cmdstart[flash_size-8+i]=0;
+                page[flash_size-8+i]=0;
             List<CModbusReg> result = CModbusApp.WriteRegs(CEquipServer.equipinfo.mbaddr, 
-                regstart, regnum, cmdstart, 250);
+                regstart, regnum, page, 250);
             return result;
         }
 
