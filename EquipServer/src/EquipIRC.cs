@@ -183,8 +183,8 @@ namespace EquipServer
             // taken from the first byte, info[0].
             int wavelen = info[0]& 0x7F;
             oldbit = (info[0] & 0x80) != 0;
-            int randlen = ReadLen(bytestart);
-            for (int i = 1; i < randlen; i++)
+            int readlen = ReadLen(bytestart);
+            for (int i = 1; i < readlen; i++)
             {
                 newbit = (info[i] & 0x80) != 0;
                 // A level change closes the current width and starts a new one.
@@ -203,7 +203,7 @@ namespace EquipServer
                 }
             }
             // The width still open at the end marker is the last pulse.
-            if (randlen > 0)
+            if (readlen > 0)
                 wave.Add(wavelen);
             return wave.ToArray();
         }
