@@ -98,9 +98,8 @@ namespace EquipServer
                 return null;
             int regnum = flash_size / 2;
             int regstart = 30000 + regnum * channel;
-            List<CModbusReg> result = CModbusApp.ReadHoldings(CEquipServer.equipinfo.mbaddr,
+            return CModbusApp.ReadHoldings(CEquipServer.equipinfo.mbaddr,
                 regstart, regnum, 230);
-            return result;
         }
         /// <summary>
         /// The last 8 bytes of each page hold the channel name as UTF-8. Names longer than 8 bytes
@@ -119,9 +118,8 @@ namespace EquipServer
                 page[flash_size-8+i] = name[i];
             for (int i=name.Length;i<8;i++)
                 page[flash_size-8+i]=0;
-            List<CModbusReg> result = CModbusApp.WriteRegs(CEquipServer.equipinfo.mbaddr, 
+            return CModbusApp.WriteRegs(CEquipServer.equipinfo.mbaddr, 
                 regstart, regnum, page, 250);
-            return result;
         }
 
         /// <summary>
