@@ -43,7 +43,7 @@ namespace EquipDriver.Equip
         {
             CNetMsg msg = new CNetMsg();
             // Restart is a single flag with no target flag and no payload.
-            msg.code = (byte)(CNetCode.PKG_CODE_Reset);
+            msg.code = CNetCode.PKG_CODE_Reset;
             return msg;
         }
         /// <summary>
