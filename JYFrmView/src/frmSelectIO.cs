@@ -250,7 +250,7 @@ namespace JYFrmView
         private void btnDO_click(object sender, EventArgs e)
         {
             DevComponents.DotNetBar.ButtonX btn = (sender as DevComponents.DotNetBar.ButtonX);
-            int entzHan = Convert.ToInt16(((sender as DevComponents.DotNetBar.ButtonX)).Tag.ToString());
+            int iDO = Convert.ToInt16(((sender as DevComponents.DotNetBar.ButtonX)).Tag.ToString());
             // Each click advances the channel through the cycle on → off → invert → ignore → on.
             if (btn.SymbolColor == Color.Lime)//对象[i]是打开，要变成关闭
             {
