@@ -155,23 +155,23 @@ namespace JYFrmView
                     case "打开DO":
                         // ToUInt16 throws on empty, non-numeric, negative or over 65535 input,
                         // which goes to the catch below.
-                        selOpr.opr_io = (int)Convert.ToUInt16(txtOpenDO.Text);
+                        selOpr.opr_io = Convert.ToUInt16(txtOpenDO.Text);
                         break;
                     case "关闭DO":
-                        selOpr.opr_io = (int)Convert.ToUInt16(txtCloseDO.Text);
+                        selOpr.opr_io = Convert.ToUInt16(txtCloseDO.Text);
                         break;
                     case "打开一段时间后关闭":
-                        selOpr.opr_io = (int)Convert.ToUInt16(txtOpenOneDO.Text);
+                        selOpr.opr_io = Convert.ToUInt16(txtOpenOneDO.Text);
                         // The value is in 0.1 s units, per the tab's label. For example, 50 means
                         // 5 s.
                         selOpr.param = Convert.ToUInt16(txtOpenOneTime.Text).ToString();
                         break;
                     case "关闭一段时间后打开":
-                        selOpr.opr_io = (int)Convert.ToUInt16(txtCloseOneDO.Text);
+                        selOpr.opr_io = Convert.ToUInt16(txtCloseOneDO.Text);
                         selOpr.param = Convert.ToUInt16(txtCloseOneTime.Text).ToString();
                         break;
                     case "控制AO输出":
-                        selOpr.opr_io = (int)Convert.ToUInt16(txtWAO.Text);
+                        selOpr.opr_io = Convert.ToUInt16(txtWAO.Text);
                         // Full-width commas are normalized and one trailing comma is removed, so
                         // "100，200," becomes "100,200".
                         selOpr.param = txtWAOInfo.Text.Trim().Replace("，", ",");
