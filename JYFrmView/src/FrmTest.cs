@@ -195,7 +195,7 @@ namespace JYFrmView
                         {
                             // The output number is offset by the device's DO count. For example,
                             // equiptype "4" and row 2 give io 7.
-                            int io = Convert.ToInt32(channel + 1 + donum);
+                            int io = channel + 1 + donum;
                             int domode = 0;
                             if (domode != 0)
                             {
