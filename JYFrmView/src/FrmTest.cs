@@ -37,9 +37,9 @@ namespace JYFrmView
         private Label label12;
         private GroupBox groupBox1;
         /// <summary>
-        /// 0x73 is 115. Only btnLoad_Click changes it.
+        /// Only btnLoad_Click changes it.
         /// </summary>
-        private int testChannel = 0x73;
+        private int testChannel = CEquipTTS.test_channel;
         private IContainer components = null;
         private DataGridViewTextBoxColumn channel;
         private DataGridViewTextBoxColumn name;
