@@ -196,7 +196,7 @@ namespace JYFrmView
         {
             try
             {
-                SoftAPInfo apinfo = new SoftAPInfo
+                return new SoftAPInfo
                 {
                     apname = txtapname.Text,
                     appassword = txtappassword.Text,
@@ -205,8 +205,6 @@ namespace JYFrmView
                     admin = txtapusername.Text,
                     adminpassword = txtapuserpassword.Text,
                 };
-
-                return apinfo;
             }
             catch (Exception)
             {
@@ -223,7 +221,7 @@ namespace JYFrmView
         {
             try
             {
-                WifiInfo wifiinfo = new WifiInfo
+                return new WifiInfo
                 {
                     wifiEnable = (byte)cbxworkmode.SelectedIndex,
                     wifiname = txtwifi.Text,
@@ -236,8 +234,6 @@ namespace JYFrmView
                     equipname = txtequipname.Text,
                     baud = Convert.ToUInt16(txtbaud.Text),
                 };
-
-                return wifiinfo;
             }
             catch (Exception)
             {
@@ -289,15 +285,13 @@ namespace JYFrmView
         {
             try
             {
-                CWifiModel wifimodel = new CWifiModel
+                return new CWifiModel
                 {
                     softapinfo = UIGetAPModel(),
                     wifiinfo = UIGetWiFiModel(),
                     svr1 = UIGetSvrModel(0),
                     svr2 = UIGetSvrModel(1),
                 };
-
-                return wifimodel;
             }
             catch (Exception)
             {
